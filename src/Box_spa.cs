@@ -1,0 +1,18 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class box_spa : MonoBehaviour {
+
+	public box_spa() {
+	}
+
+    public virtual void Start() {
+    }
+
+    public virtual void Update() {
+        // Fires only on the frame the left button goes down, so holding it spawns one copy.
+        if (Input.GetMouseButtonDown (0)) {
+            Instantiate((Object)blockPrefab, this.transform.position, this.transform.rotation);
+        }
+    }
+}
