@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class box_spa : MonoBehaviour {
+    public Transform blockPrefab;
 
 	public box_spa() {
 	}

@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Player : MonoBehaviour {
+    public float spd;
+
     public Player() {
         // The step is per frame, not scaled by frame time, so speed on screen rises with frame
         // rate.
