@@ -13,7 +13,7 @@ public partial class box_spa : MonoBehaviour {
     public virtual void Update() {
         // Fires only on the frame the left button goes down, so holding it spawns one copy.
         if (Input.GetMouseButtonDown (0)) {
-            Instantiate((Object)blockPrefab, this.transform.position, this.transform.rotation);
+            Instantiate(blockPrefab, this.transform.position, this.transform.rotation);
         }
     }
 }
